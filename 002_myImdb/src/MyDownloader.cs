@@ -1,0 +1,415 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Text;
+using System.ComponentModel;
+using HtmlAgilityPack;
+using System.Drawing;
+using System.Net;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Web;
+using System.Windows;
+
+namespace myImdb
+{
+	/// <summary>
+	/// BackgroundWorker that fetches one kind of resource per run, chosen by State; results are
+	/// left in public fields (sonuc, poster, Movie) for the caller to read once the worker
+	/// finishes.
+	/// </summary>
+	public class myDownloader : BackgroundWorker
+	{
+		private myDownloader.showMyStatus statusHandler;
+		public DownloadState State;
+		public Language lang;
+		public int Id;
+		public string urlToDownload;
+		public string searchString;
+		public string imdbId = null;
+		public string movieYearFromName;
+		public Movie Movie;
+		public MoviesResultset MoviesResultset;
+		public byte[] sonuc;
+		public byte[] poster;
+		public bool Redirected = false;
+		public string changedSearchString = null;
+		private string contentEncoding;
+		private Uri posterUri;
+		public string ContentEncoding { get => contentEncoding; set => contentEncoding = value; }
+		public int posterTurn = 0;
+		public delegate void showMyStatus(int Id, string StatusMessage);
+		public event myDownloader.showMyStatus statusChanged {
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			add { statusHandler += value; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			remove { statusHandler -= value; }
+		}
+		public Uri posterUrl { get => posterUri; set => posterUri = value; }
+		private string downloadedUrl;
+		public string downloadedUrlAdress { get => downloadedUrl; set => downloadedUrl = value; }
+		/// <summary>
+		/// Must be called once before RunWorkerAsync: it creates lang, which the search request
+		/// uses, and hooks DoWork. Calling it twice attaches the handler twice, so one run would do
+		/// the work twice.
+		/// </summary>
+		public void initialize()
+		{
+			lang = new Language();
+			WorkerReportsProgress = true;
+			WorkerSupportsCancellation = true;
+			DoWork += myDownloader_DoWork;
+		}
+		
+		private void myDownloader_DoWork(object sender, DoWorkEventArgs e)
+		{
+			Int32 chunkSize = 2048;
+			byte[] buffer = new byte[chunkSize];
+			byte[] arr1 = null;
+			Int32 i;
+			WebRequest req;
+			HttpWebResponse resp = null;
+			TimeSpan timeout = new TimeSpan(0, 0, 0);
+			Uri requestUri = null;
+
+			// Counter shared through the MultiDownloadOptions singleton. The increment here and
+			// the decrement at the end are not atomic, so concurrent workers can lose updates. An
+			// exception that escapes a branch skips the decrement.
+			MultiDownloadOptions.Instance.CurrentWorkingThreads = MultiDownloadOptions.Instance.CurrentWorkingThreads + 1;
+			#region buyuk if
+			switch (State)
+			{
+				case DownloadState.Stopped:
+					break;
+				case DownloadState.ForSearch:
+					if (changedSearchString == null) requestUri = new Uri(lang.baseUrl + "find?s=all&q=" + searchString);
+					else requestUri = new Uri(lang.baseUrl + "find?s=all&q=" + changedSearchString);
+					timeout = new TimeSpan(0, 0, 15);
+					// statusHandler is invoked without a null check, so a status handler must be
+					// subscribed before this state runs.
+					statusHandler(Id, "Starting Download");
+					req = WebRequest.Create(requestUri);
+					req.Timeout = 15000;
+					req.Headers.Add(HttpRequestHeader.AcceptEncoding, "gzip,deflate");
+					try
+					{
+						resp = (HttpWebResponse)req.GetResponse();
+						downloadedUrlAdress = resp.ResponseUri.ToString();
+						ContentEncoding = resp.Headers[HttpResponseHeader.ContentEncoding];
+						// A missing Content-Length header converts to 0 and is treated as an empty
+						// response: the worker cancels itself and sonuc is left unset. Chunked or
+						// unsized replies therefore are never read.
+						Int32 lenghtBytes = Convert.ToInt32(resp.Headers["Content-Length"]);
+						Int32 responseLenght = Convert.ToInt32(lenghtBytes);
+						if (lenghtBytes > 1)
+						{
+							// Passing true lets a CancelAsync from the caller stop the read part
+							// way, so sonuc may hold a truncated page.
+							arr1 = ReadResponse(resp, responseLenght, true);
+							sonuc = arr1;
+						}
+						else
+						{
+							CancelAsync();
+						}
+						statusHandler(Id, "Finished Search Download");
+					}
+					catch (Exception ex2)
+					{
+						Debug.Write(ex2.ToString());
+						CancelAsync();
+					}
+					break;
+				case DownloadState.ForMovieDownload:
+					try
+					{
+						requestUri = new Uri("http://www.imdb.com/title/tt" + imdbId + "/combined");
+
+						req = WebRequest.Create(requestUri);
+						req.Timeout = 15000;
+						req.Headers.Add(HttpRequestHeader.AcceptEncoding, "gzip,deflate");
+						resp = (HttpWebResponse)req.GetResponse();
+						// Cancellation is checked only after the request returns, so a cancelled
+						// movie download still waits up to the 15 s timeout.
+						if (!CancellationPending)
+						{
+							downloadedUrlAdress = resp.ResponseUri.ToString();
+							ContentEncoding = resp.Headers[HttpResponseHeader.ContentEncoding];
+							Int32 lenghtBytes = Convert.ToInt32(resp.Headers["Content-Length"]);
+							Int32 responseLenght = Convert.ToInt32(lenghtBytes);
+							if (lenghtBytes > 1)
+							{
+								arr1 = ReadResponse(resp, responseLenght, false);
+								sonuc = arr1;
+								FileCacher.Instance.SaveMoviePage(imdbId, sonuc);
+							}
+							else
+							{
+								CancelAsync();
+							}
+						}
+						// arr1 is still null when the body was empty or the run was cancelled, so
+						// this clears sonuc in those cases.
+						sonuc = arr1;
+					}
+					catch (Exception ex2)
+					{
+						Debug.Write(ex2.ToString());
+						CancelAsync();
+					}
+					break;
+				case DownloadState.ForPoster:
+					// A cached poster is re-encoded as JPEG into memory, so poster holds JPEG
+					// bytes whatever format the file on disk uses.
+					if (FileCacher.Instance.isThereCacheLike(imdbId, CacheType.MoviePoster))
+					{
+						MemoryStream ms = new MemoryStream();
+						FileCacher.Instance.LoadMoviePoster(imdbId).Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+						poster = ms.ToArray();
+					}
+					else
+					{
+						Thread.Sleep(50);
+						req = HttpWebRequest.Create(posterUrl);
+						req.Timeout = 15000;
+						try
+						{
+							resp = (HttpWebResponse)req.GetResponse();
+							if (!CancellationPending)
+							{
+								ContentEncoding = resp.Headers[HttpResponseHeader.ContentEncoding];
+								Int32 lenghtBytes = Convert.ToInt32(resp.Headers["Content-Length"]);
+								Int32 responseLenght = Convert.ToInt32(lenghtBytes);
+								if (lenghtBytes > 1)
+								{
+									arr1 = ReadResponse(resp, responseLenght, false);
+									poster = arr1;
+								}
+								else
+								{
+									CancelAsync();
+								}
+							}
+						}
+						catch (Exception ex2)
+						{
+							Debug.Write(ex2.ToString());
+							CancelAsync();
+						}
+					}
+					break;
+				case DownloadState.ForCastImages:
+					int cValue = MultiDownloadOptions.Instance.DownloadCastCount;
+					int cpValue = MultiDownloadOptions.Instance.DownloadCastPosterCount;
+					int paid = 0;
+
+					if (Movie != null && Movie.Cast != null && MultiDownloadOptions.Instance.DownloadCastPages)
+					{
+						// Loops over at most cValue cast members, and fewer when the cast is
+						// shorter. With cValue = 15 and 8 cast members, it runs 8 times.
+						for (int i2 = 0; i2 < (cValue > Movie.Cast.Count ? Movie.Cast.Count : cValue); i2++)
+						{
+							Person person = this.Movie.Cast[i2];
+							// The progress text caps the total at 10 whatever cValue is, and the
+							// index shown starts at 0.
+							statusHandler(Id, "Downloading " + person.Name + "(" + i2.ToString() + "/" + (Movie.Cast.Count > 10 ? 10 : Movie.Cast.Count) + ")");
+							if (FileCacher.Instance.isThereCacheLike(person.Id, CacheType.PersonPage))
+							{
+								arr1 = (byte[])FileCacher.Instance.LoadPersonPage(person.Id);
+							}
+							else
+							{
+								try
+								{
+									requestUri = new Uri("http://www.imdb.com/name/nm" + person.Id + "/");
+
+									req = WebRequest.Create(requestUri);
+									req.Timeout = 15000;
+									req.Headers.Add(HttpRequestHeader.AcceptEncoding, "gzip,deflate");
+									resp = (HttpWebResponse)req.GetResponse();
+									ContentEncoding = resp.Headers[HttpResponseHeader.ContentEncoding];
+									Int32 lenghtBytes = Convert.ToInt32(resp.Headers["Content-Length"]);
+									Int32 responseLenght = Convert.ToInt32(lenghtBytes);
+									if (lenghtBytes > 1)
+									{
+										arr1 = ReadResponse(resp, responseLenght, true);
+									}
+									// arr1 persists from earlier iterations, so an empty response
+									// here reuses the previous person's bytes.
+									if (arr1 != null)
+									{
+										HtmlAgilityPack.HtmlDocument document = new HtmlAgilityPack.HtmlDocument();
+										// The page is always gunzipped, because gzip is requested
+										// above. A plain or deflate-encoded reply makes Decompress
+										// throw, and the catch below then skips the page. This
+										// also means cached person pages are stored still
+										// compressed.
+										document.LoadHtml(Encoding.ASCII.GetString(Decompress(arr1)));
+										var nodes = document.DocumentNode.SelectNodes("id('tn15lhs')//div[@class='photo']//a[@name='headshot']//img");
+										if (nodes != null)
+										{
+											person.BigPhotoUri = new Uri(nodes[0].Attributes["src"].Value);
+										}
+										FileCacher.Instance.SavePersonPage(person.Id, arr1);
+									}
+								}
+								catch (Exception ex2)
+								{
+									Debug.Write(ex2.ToString());
+								}
+							}
+						}
+					}
+					// Unlike the loop above, this loop and the next one read Movie.Cast without a
+					// null check.
+					for (int i2 = 0; i2 < (cpValue > Movie.Cast.Count ? Movie.Cast.Count : cpValue); i2++)
+					{
+						Person person = this.Movie.Cast[i2];
+						if (MultiDownloadOptions.Instance.DownloadCastPoster)
+						{
+							if (FileCacher.Instance.isThereCacheLike(person.Id, CacheType.PersonBigPoster))
+							{
+								person.BigPhoto = FileCacher.Instance.LoadPersonBigPoster(person.Id);
+							}
+							else
+							{
+								// paid counts how many cast members reached the download branch,
+								// including those with no BigPhotoUri, so at most cpValue
+								// downloads are attempted.
+								if (paid < cpValue)
+								{
+									if (person.BigPhotoUri != null)
+									{
+										using (WebClient wc = new WebClient())
+										{
+											WebRequest request = WebRequest.Create(person.BigPhotoUri);
+											WebResponse response = request.GetResponse();
+											person.BigPhoto = Image.FromStream(response.GetResponseStream());
+											FileCacher.Instance.SavePersonBigPoster(person.Id, person.BigPhoto);
+										}
+									}
+									paid++;
+								}
+							}
+						}
+					}
+					#region alt for
+					for (int i2 = 0; i2 < (cValue > Movie.Cast.Count ? Movie.Cast.Count : cValue); i2++)
+					{
+						Person person = this.Movie.Cast[i2];
+						if (FileCacher.Instance.isThereCacheLike(person.Id, CacheType.PersonBigPoster))
+						{
+							person.BigPhoto = FileCacher.Instance.LoadPersonBigPoster(person.Id);
+						}
+						else if (FileCacher.Instance.isThereCacheLike(person.Id, CacheType.PersonSmallPoster))
+						{
+							person.SmallPhoto = FileCacher.Instance.LoadPersonSmallPoster(person.Id);
+						}
+						else
+						{
+							// SmallPhotoUri is not null-checked, and nothing in these cast loops
+							// catches exceptions, so a failure here ends the whole cast-image run.
+							if (person.SmallPhoto == null)
+							{
+								using (WebClient wc = new WebClient())
+								{
+									WebRequest request = WebRequest.Create(person.SmallPhotoUri);
+									WebResponse response = request.GetResponse();
+									person.SmallPhoto = Image.FromStream(response.GetResponseStream());
+									FileCacher.Instance.SavePersonSmallPoster(person.Id, person.SmallPhoto);
+								}
+							}
+						}
+					}
+					#endregion
+					break;
+				case DownloadState.ForCast:
+					break;
+			}
+			#endregion
+			MultiDownloadOptions.Instance.CurrentWorkingThreads = MultiDownloadOptions.Instance.CurrentWorkingThreads - 1;
+		}
+
+		/// <summary>
+		/// Reads up to length bytes in 2 KB chunks and reports the percentage after each chunk. The
+		/// divisor length / 100 is 0 when length is under 100, which throws DivideByZeroException.
+		/// For example, 5000 bytes after the first chunk reports 2048 / 50 = 40.
+		/// </summary>
+		private byte[] ReadResponse(HttpWebResponse resp, Int32 length, bool stopOnCancel)
+		{
+			byte[] buffer = new byte[2048];
+			using (Stream stream = resp.GetResponseStream())
+			using (MemoryStream memory = new MemoryStream())
+			{
+				Int32 j = 0;
+				while (j < length)
+				{
+					if (stopOnCancel && CancellationPending) break;
+					Int32 read = stream.Read(buffer, 0, Math.Min(buffer.Length, length - j));
+					// Stops early on end of stream, so a body shorter than its header returns only
+					// what arrived.
+					if (read <= 0) break;
+					memory.Write(buffer, 0, read);
+					j += read;
+					this.ReportProgress(j / (length / 100));
+				}
+				return memory.ToArray();
+			}
+		}
+
+		/// <summary>
+		/// Fully inflates a gzip byte array into memory. Input that is not gzip throws
+		/// InvalidDataException.
+		/// </summary>
+		private byte[] Decompress(byte[] gzip)
+		{
+			// Create a GZIP stream with decompression mode.
+			// ... Then create a buffer and write into while reading from the GZIP stream.
+			using (GZipStream stream = new GZipStream(new MemoryStream(gzip),
+				CompressionMode.Decompress))
+			{
+				const int size = 4096;
+				byte[] buffer = new byte[size];
+				using (MemoryStream memory = new MemoryStream())
+				{
+					int count = 0;
+					do
+					{
+						count = stream.Read(buffer, 0, size);
+						if (count > 0)
+						{
+							memory.Write(buffer, 0, count);
+						}
+					}
+					while (count > 0);
+					return memory.ToArray();
+				}
+			}
+		}
+	}
+
+	public class MoviesResultset
+	{
+		public Movie Choosen { get; set; }
+		public List<Movie> ExactMatches { get; set; }
+		public List<Movie> PartialMatches { get; set; }
+		public List<Movie> PopularTitles { get; set; }
+		public bool Error { get; set; }
+		public string ErrorMessage { get; set; }
+
+		/// <summary>
+		/// True when any of the three result lists is non-null and non-empty. Null lists count as
+		/// empty.
+		/// </summary>
+		public bool Any()
+		{
+			bool exact = (this.ExactMatches!=null) ? this.ExactMatches.Any() : false;
+			bool partial = (this.PartialMatches != null) ? this.PartialMatches.Any() : false;
+			bool popular = (this.PopularTitles != null) ? this.PopularTitles.Any() : false;
+			return exact || partial || popular;
+		}
+	}
+}
