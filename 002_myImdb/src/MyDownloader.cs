@@ -285,9 +285,7 @@ namespace myImdb
 									{
 										using (WebClient wc = new WebClient())
 										{
-											WebRequest request = WebRequest.Create(person.BigPhotoUri);
-											WebResponse response = request.GetResponse();
-											person.BigPhoto = Image.FromStream(response.GetResponseStream());
+											person.BigPhoto = Image.FromStream(new MemoryStream(wc.DownloadData(person.BigPhotoUri)));
 											FileCacher.Instance.SavePersonBigPoster(person.Id, person.BigPhoto);
 										}
 									}
@@ -316,9 +314,7 @@ namespace myImdb
 							{
 								using (WebClient wc = new WebClient())
 								{
-									WebRequest request = WebRequest.Create(person.SmallPhotoUri);
-									WebResponse response = request.GetResponse();
-									person.SmallPhoto = Image.FromStream(response.GetResponseStream());
+									person.SmallPhoto = Image.FromStream(new MemoryStream(wc.DownloadData(person.SmallPhotoUri)));
 									FileCacher.Instance.SavePersonSmallPoster(person.Id, person.SmallPhoto);
 								}
 							}
@@ -364,7 +360,7 @@ namespace myImdb
 		/// Fully inflates a gzip byte array into memory. Input that is not gzip throws
 		/// InvalidDataException.
 		/// </summary>
-		private byte[] Decompress(byte[] gzip)
+		internal byte[] Decompress(byte[] gzip)
 		{
 			// Create a GZIP stream with decompression mode.
 			// ... Then create a buffer and write into while reading from the GZIP stream.
