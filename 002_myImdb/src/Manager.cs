@@ -15,6 +15,7 @@ namespace myImdb
         public Manager (ref System.Data.DataSet myDataSet)
         {
             tumu = new Dictionary<string, queueObject>();
+            workers = new worker[5];
             // One queue item is made per row of the first table only. Any other tables are
             // ignored.
             foreach (System.Data.DataRow dr in myDataSet.Tables[0].Rows)
@@ -25,10 +26,10 @@ namespace myImdb
                 // Dictionary.Add throws ArgumentException on a repeated No. By then the item is
                 // already in Sira.
                 tumu.Add(s.No, s);
-                workers = new worker[5];
             }
             for (int i = 0; i < 5;i++ )
             {
+                workers[i] = new worker(null);
                 workers[i].RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(w_RunWorkerCompleted);
                 workers[i].ProgressChanged += new ProgressChangedEventHandler(w_ProgressChanged);
                 Run();
@@ -43,12 +44,26 @@ namespace myImdb
 
         private void w_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            Run();
         }
 
         
 
+        /// <summary>
+        /// Hands the next queued film to each idle worker, until the queue is empty.
+        /// </summary>
         public void Run()
         {
+            lock (Sira)
+            {
+                foreach (worker w in workers)
+                {
+                    if (w == null || w.IsBusy || Sira.Count == 0) continue;
+                    queueObject film = (queueObject)Sira.Dequeue();
+                    film.State = DownloadState.ForSearch;
+                    w.RunWorkerAsync(film);
+                }
+            }
         }
 
         

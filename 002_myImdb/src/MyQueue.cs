@@ -25,7 +25,11 @@ namespace myImdb
         public override object Dequeue()
         {
 
-            return base.Dequeue();
+            object obj = base.Dequeue();
+            OnDequeueHandler handler = OnDequeue;
+            if (handler != null)
+                handler();
+            return obj;
         }
     }
 }
