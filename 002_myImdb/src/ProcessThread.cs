@@ -183,7 +183,7 @@ namespace myImdb
                     Uri uri = new Uri(urlToDownload);
                     WebRequest request = WebRequest.Create(uri);
                     request.Timeout = 15000;
-                    request.Headers.Add(HttpRequestHeader.AcceptEncoding, "gzip,deflate");
+                    ((HttpWebRequest)request).AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
 
                     // Create the state object.
                     DownloadInfo di = new DownloadInfo();
@@ -191,6 +191,9 @@ namespace myImdb
 
                     // Start getting the HTML...
                     IAsyncResult ar = request.BeginGetResponse(new AsyncCallback(ResponseCallback), di);
+                    // Timeout holds only for synchronous calls: past it the request is aborted,
+                    // and the callback that fails then sets allDone.
+                    if (!allDone.WaitOne(request.Timeout)) request.Abort();
                     allDone.WaitOne();
 
                     if (di.useFastBuffers)
@@ -225,30 +228,41 @@ namespace myImdb
         void ResponseCallback(IAsyncResult ar)
         {
             DownloadInfo di = (DownloadInfo)ar.AsyncState;
-            WebRequest request = di.Request;
-            WebResponse response = request.EndGetResponse(ar);
-            downloadedUrlAdress = response.ResponseUri.ToString();
-            string cLength = (string)response.Headers["Content-Length"];
-            if (cLength == "" || cLength == null)
-                cLength = response.ContentLength.ToString();
-
-            int contentLength;
-            if (cLength != null && cLength != "-1" && int.TryParse(cLength, out contentLength) && contentLength >= 0)
+            try
             {
-                di.dataLength = contentLength;
-                di.dataBufferFast = new byte[di.dataLength];
-            }
-            else
-            {
-                di.useFastBuffers = false;
-                di.dataBufferSlow = new ArrayList(BUFFER_SIZE);
-            }
+                WebRequest request = di.Request;
+                WebResponse response = request.EndGetResponse(ar);
+                downloadedUrlAdress = response.ResponseUri.ToString();
+                string cLength = (string)response.Headers["Content-Length"];
+                if (cLength == "" || cLength == null)
+                    cLength = response.ContentLength.ToString();
 
-            // Get the stream associated with the response.
-            Stream receiveStream = response.GetResponseStream();
-            di.ResponseStream = receiveStream;
-            IAsyncResult aResult = receiveStream.BeginRead(di.BufferRead, 0,
-                                    BUFFER_SIZE, new AsyncCallback(ReadCallBack), di);
+                int contentLength;
+                if (cLength != null && cLength != "-1" && int.TryParse(cLength, out contentLength) && contentLength >= 0)
+                {
+                    di.dataLength = contentLength;
+                    di.dataBufferFast = new byte[di.dataLength];
+                }
+                else
+                {
+                    di.useFastBuffers = false;
+                    di.dataBufferSlow = new ArrayList(BUFFER_SIZE);
+                }
+
+                // Get the stream associated with the response.
+                Stream receiveStream = response.GetResponseStream();
+                di.ResponseStream = receiveStream;
+                IAsyncResult aResult = receiveStream.BeginRead(di.BufferRead, 0,
+                                        BUFFER_SIZE, new AsyncCallback(ReadCallBack), di);
+            }
+            catch (Exception e)
+            {
+                // A failed download leaves htmlFile null.
+                Debug.WriteLine(string.Format("{0:00000}", ProcessID) + " - " + e.Message);
+                di.useFastBuffers = true;
+                di.dataBufferFast = null;
+                allDone.Set();
+            }
         }
 
         void ReadCallBack(IAsyncResult asyncResult)
@@ -256,40 +270,51 @@ namespace myImdb
             DownloadInfo di = (DownloadInfo)asyncResult.AsyncState;
             // Retrieve the ResponseStream that was set in ResponseCallback. 
             Stream responseStream = di.ResponseStream;
-            // Read di.BufferRead to verify that it contains data. 
-            int read = responseStream.EndRead(asyncResult);
-            // Store the number of bytes copied.
-            if (read > 0)
-                {
-                    if (di.useFastBuffers && (long)di.bytesProcessed + read > di.dataBufferFast.Length)
-                    {
-                        // More data than announced: continue with the growable buffer.
-                        di.dataBufferSlow = new ArrayList(di.bytesProcessed + read);
-                        for (int i = 0; i < di.bytesProcessed; i++) di.dataBufferSlow.Add(di.dataBufferFast[i]);
-                        di.dataBufferFast = null;
-                        di.useFastBuffers = false;
-                    }
-                    if (di.useFastBuffers)
-                    {
-                        Array.Copy(di.BufferRead, 0, di.dataBufferFast, di.bytesProcessed, read);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < read; i++) di.dataBufferSlow.Add(di.BufferRead[i]);
-                    }
-                    di.bytesProcessed += read;
-                    totalSize = di.dataLength;
-                    if (totalSize < 0) di.dataLength = 100000;
-                    downloaded = di.bytesProcessed;
-                    RaiseEventProcessProgress();
-
-                    IAsyncResult aresult = responseStream.BeginRead(di.BufferRead, 0,
-                         BUFFER_SIZE, new AsyncCallback(ReadCallBack), di);
-                    // Continue reading data until responseStream.EndRead returns 0.
-            }
-            else
+            try
             {
+                // Read di.BufferRead to verify that it contains data. 
+                int read = responseStream.EndRead(asyncResult);
+                // Store the number of bytes copied.
+                if (read > 0)
+                    {
+                        if (di.useFastBuffers && (long)di.bytesProcessed + read > di.dataBufferFast.Length)
+                        {
+                            // More data than announced: continue with the growable buffer.
+                            di.dataBufferSlow = new ArrayList(di.bytesProcessed + read);
+                            for (int i = 0; i < di.bytesProcessed; i++) di.dataBufferSlow.Add(di.dataBufferFast[i]);
+                            di.dataBufferFast = null;
+                            di.useFastBuffers = false;
+                        }
+                        if (di.useFastBuffers)
+                        {
+                            Array.Copy(di.BufferRead, 0, di.dataBufferFast, di.bytesProcessed, read);
+                        }
+                        else
+                        {
+                            for (int i = 0; i < read; i++) di.dataBufferSlow.Add(di.BufferRead[i]);
+                        }
+                        di.bytesProcessed += read;
+                        totalSize = di.dataLength;
+                        if (totalSize < 0) di.dataLength = 100000;
+                        downloaded = di.bytesProcessed;
+                        RaiseEventProcessProgress();
+
+                        IAsyncResult aresult = responseStream.BeginRead(di.BufferRead, 0,
+                             BUFFER_SIZE, new AsyncCallback(ReadCallBack), di);
+                        // Continue reading data until responseStream.EndRead returns 0.
+                }
+                else
+                {
+                    responseStream.Close();
+                    allDone.Set();
+                }
+            }
+            catch (Exception e)
+            {
+                Debug.WriteLine(string.Format("{0:00000}", ProcessID) + " - " + e.Message);
                 responseStream.Close();
+                di.useFastBuffers = true;
+                di.dataBufferFast = null;
                 allDone.Set();
             }
         }
