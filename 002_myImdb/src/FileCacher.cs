@@ -77,8 +77,6 @@ namespace myImdb
 
 		/// <summary>
 		/// Images are written as plain .jpg files without a timestamp, so they never expire.
-		/// isThereCacheLike looks only for *.cache files, so images saved here are not seen by that
-		/// check.
 		/// </summary>
 		public void SaveMoviePoster(string imdbId, System.Drawing.Image value)
 		{
@@ -119,20 +117,21 @@ namespace myImdb
 		public bool isThereCacheLike(string FileName,CacheType type)
 		{
 			string runningPath;
+			string extension = ".cache";
 			switch (type)
 			{
 				case CacheType.SearchPage: runningPath = CacheDirectory; break;
 				case CacheType.MoviePage: runningPath = MoviesDirectory; break;
-				case CacheType.MoviePoster: runningPath = this.MoviePosterDirectory; break;
+				case CacheType.MoviePoster: runningPath = this.MoviePosterDirectory; extension = ".jpg"; break;
 				case CacheType.PersonPage: runningPath = PersonsDirectory; break;
-				case CacheType.PersonBigPoster: runningPath = PersonBigPosterDirectory; break;
-				case CacheType.PersonSmallPoster: runningPath = PersonSmallPosterDirectory; break;
+				case CacheType.PersonBigPoster: runningPath = PersonBigPosterDirectory; extension = ".jpg"; break;
+				case CacheType.PersonSmallPoster: runningPath = PersonSmallPosterDirectory; extension = ".jpg"; break;
 				default:
 					return false;
 			}
 			// Prefix match: an id like "12" also matches "123.cache". Existence alone counts, so
 			// an expired page still reports true, and Read then returns null.
-			string[] files = Directory.GetFiles(runningPath, FileName + "*.cache", System.IO.SearchOption.TopDirectoryOnly);
+			string[] files = Directory.GetFiles(runningPath, FileName + "*" + extension, System.IO.SearchOption.TopDirectoryOnly);
 			if (files.Length > 0)
 			{
 				return true;
