@@ -1,3 +1,5 @@
+using System;
+using System.ComponentModel;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -35,6 +37,15 @@ namespace myImdb.Tests
         private static myDownloader LookUp(string name, string text, string year, out string end)
         {
             myDownloader downloader = new myDownloader();
+            Run(downloader, () => Form1.Search(downloader, name, text, year), out end);
+            return downloader;
+        }
+
+        /// <summary>
+        /// Runs the downloader's steps from start, as Form1 hands them on, until the look-up ends.
+        /// </summary>
+        private static void Run(myDownloader downloader, Action start, out string end)
+        {
             downloader.initialize();
             downloader.statusChanged += (id, message) => { };
             string ended = null;
@@ -44,10 +55,9 @@ namespace myImdb.Tests
                 ended = Form1.NextStep(downloader, e);
                 if (ended != null) finished.Set();
             };
-            Form1.Search(downloader, name, text, year);
+            start();
             Assert.True(finished.WaitOne(60000));
             end = ended;
-            return downloader;
         }
 
         [Fact]
@@ -88,6 +98,21 @@ namespace myImdb.Tests
 
             Assert.Equal("2003", downloader.Movie.Year);
             Assert.Equal("0242653", downloader.imdbId);
+        }
+
+        [Fact]
+        public void CastMembersWithoutAPhotoOrWithAFailedOneAreSkipped()
+        {
+            myDownloader downloader = new myDownloader { State = DownloadState.ForPoster, poster = new byte[1], Movie = new Movie() };
+            downloader.Movie.Cast.Add(new Person { Id = "9999998", Name = "No Photo" });
+            downloader.Movie.Cast.Add(new Person { Id = "9999999", Name = "Lost Photo", SmallPhotoUri = new Uri("http://ia.media-imdb.com/images/M/nm9999999_small.png") });
+            downloader.Movie.Cast.Add(new Person { Id = "0000199", Name = "Al Pacino", SmallPhotoUri = new Uri("http://ia.media-imdb.com/images/M/nm0000199_small.jpg") });
+
+            Run(downloader, () => Form1.NextStep(downloader, new RunWorkerCompletedEventArgs(null, null, false)), out string end);
+
+            Assert.Equal("Done", end);
+            Assert.Null(downloader.Movie.Cast[1].SmallPhoto);
+            Assert.NotNull(downloader.Movie.Cast[2].SmallPhoto);
         }
 
         [Fact]

@@ -106,6 +106,7 @@ namespace myImdb
         internal static string NextStep(myDownloader downloader, RunWorkerCompletedEventArgs e)
         {
             if (e.Error != null) return downloader.State + " failed: " + e.Error.Message;
+            if (e.Cancelled) return downloader.State + " failed";
             switch (downloader.State)
             {
                 case DownloadState.ForSearch:

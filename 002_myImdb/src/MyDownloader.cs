@@ -85,8 +85,8 @@ namespace myImdb
 				case DownloadState.Stopped:
 					break;
 				case DownloadState.ForSearch:
-					if (changedSearchString == null) requestUri = new Uri(lang.baseUrl + "find?s=all&q=" + searchString);
-					else requestUri = new Uri(lang.baseUrl + "find?s=all&q=" + changedSearchString);
+					if (changedSearchString == null) requestUri = new Uri(lang.baseUrl + "find?s=all&q=" + HttpUtility.UrlEncode(searchString));
+					else requestUri = new Uri(lang.baseUrl + "find?s=all&q=" + HttpUtility.UrlEncode(changedSearchString));
 					timeout = new TimeSpan(0, 0, 15);
 					// statusHandler is invoked without a null check, so a status handler must be
 					// subscribed before this state runs.
@@ -99,12 +99,11 @@ namespace myImdb
 						resp = (HttpWebResponse)req.GetResponse();
 						downloadedUrlAdress = resp.ResponseUri.ToString();
 						ContentEncoding = resp.Headers[HttpResponseHeader.ContentEncoding];
-						// A missing Content-Length header converts to 0 and is treated as an empty
-						// response: the worker cancels itself and sonuc is left unset. Chunked or
-						// unsized replies therefore are never read.
-						Int32 lenghtBytes = Convert.ToInt32(resp.Headers["Content-Length"]);
+						// A missing Content-Length header gives -1, and the body is then read to its
+						// end; an empty response cancels the worker and leaves sonuc unset.
+						Int32 lenghtBytes = (Int32)resp.ContentLength;
 						Int32 responseLenght = Convert.ToInt32(lenghtBytes);
-						if (lenghtBytes > 1)
+						if (lenghtBytes > 1 || lenghtBytes < 0)
 						{
 							// Passing true lets a CancelAsync from the caller stop the read part
 							// way, so sonuc may hold a truncated page.
@@ -138,9 +137,9 @@ namespace myImdb
 						{
 							downloadedUrlAdress = resp.ResponseUri.ToString();
 							ContentEncoding = resp.Headers[HttpResponseHeader.ContentEncoding];
-							Int32 lenghtBytes = Convert.ToInt32(resp.Headers["Content-Length"]);
+							Int32 lenghtBytes = (Int32)resp.ContentLength;
 							Int32 responseLenght = Convert.ToInt32(lenghtBytes);
-							if (lenghtBytes > 1)
+							if (lenghtBytes > 1 || lenghtBytes < 0)
 							{
 								arr1 = ReadResponse(resp, responseLenght, false);
 								sonuc = arr1;
@@ -166,9 +165,12 @@ namespace myImdb
 					// bytes whatever format the file on disk uses.
 					if (FileCacher.Instance.isThereCacheLike(imdbId, CacheType.MoviePoster))
 					{
-						MemoryStream ms = new MemoryStream();
-						FileCacher.Instance.LoadMoviePoster(imdbId).Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
-						poster = ms.ToArray();
+						using (MemoryStream ms = new MemoryStream())
+						using (Image cached = FileCacher.Instance.LoadMoviePoster(imdbId))
+						{
+							cached.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+							poster = ms.ToArray();
+						}
 					}
 					else
 					{
@@ -181,9 +183,9 @@ namespace myImdb
 							if (!CancellationPending)
 							{
 								ContentEncoding = resp.Headers[HttpResponseHeader.ContentEncoding];
-								Int32 lenghtBytes = Convert.ToInt32(resp.Headers["Content-Length"]);
+								Int32 lenghtBytes = (Int32)resp.ContentLength;
 								Int32 responseLenght = Convert.ToInt32(lenghtBytes);
-								if (lenghtBytes > 1)
+								if (lenghtBytes > 1 || lenghtBytes < 0)
 								{
 									arr1 = ReadResponse(resp, responseLenght, false);
 									poster = arr1;
@@ -213,9 +215,7 @@ namespace myImdb
 						for (int i2 = 0; i2 < (cValue > Movie.Cast.Count ? Movie.Cast.Count : cValue); i2++)
 						{
 							Person person = this.Movie.Cast[i2];
-							// The progress text caps the total at 10 whatever cValue is, and the
-							// index shown starts at 0.
-							statusHandler(Id, "Downloading " + person.Name + "(" + i2.ToString() + "/" + (Movie.Cast.Count > 10 ? 10 : Movie.Cast.Count) + ")");
+							statusHandler(Id, "Downloading " + person.Name + "(" + (i2 + 1).ToString() + "/" + (cValue > Movie.Cast.Count ? Movie.Cast.Count : cValue) + ")");
 							if (FileCacher.Instance.isThereCacheLike(person.Id, CacheType.PersonPage))
 							{
 								arr1 = (byte[])FileCacher.Instance.LoadPersonPage(person.Id);
@@ -231,23 +231,20 @@ namespace myImdb
 									req.Headers.Add(HttpRequestHeader.AcceptEncoding, "gzip,deflate");
 									resp = (HttpWebResponse)req.GetResponse();
 									ContentEncoding = resp.Headers[HttpResponseHeader.ContentEncoding];
-									Int32 lenghtBytes = Convert.ToInt32(resp.Headers["Content-Length"]);
+									Int32 lenghtBytes = (Int32)resp.ContentLength;
 									Int32 responseLenght = Convert.ToInt32(lenghtBytes);
-									if (lenghtBytes > 1)
+									arr1 = null;
+									if (lenghtBytes > 1 || lenghtBytes < 0)
 									{
 										arr1 = ReadResponse(resp, responseLenght, true);
 									}
-									// arr1 persists from earlier iterations, so an empty response
-									// here reuses the previous person's bytes.
+									resp.Close();
 									if (arr1 != null)
 									{
 										HtmlAgilityPack.HtmlDocument document = new HtmlAgilityPack.HtmlDocument();
-										// The page is always gunzipped, because gzip is requested
-										// above. A plain or deflate-encoded reply makes Decompress
-										// throw, and the catch below then skips the page. This
-										// also means cached person pages are stored still
-										// compressed.
-										document.LoadHtml(Encoding.ASCII.GetString(Decompress(arr1)));
+										// A gzipped page is gunzipped; cached person pages are
+										// stored as they came.
+										document.LoadHtml(Encoding.UTF8.GetString(ContentEncoding == "gzip" ? Decompress(arr1) : arr1));
 										var nodes = document.DocumentNode.SelectNodes("id('tn15lhs')//div[@class='photo']//a[@name='headshot']//img");
 										if (nodes != null)
 										{
@@ -285,8 +282,15 @@ namespace myImdb
 									{
 										using (WebClient wc = new WebClient())
 										{
-											person.BigPhoto = Image.FromStream(new MemoryStream(wc.DownloadData(person.BigPhotoUri)));
-											FileCacher.Instance.SavePersonBigPoster(person.Id, person.BigPhoto);
+											try
+											{
+												person.BigPhoto = Image.FromStream(new MemoryStream(wc.DownloadData(person.BigPhotoUri)));
+												FileCacher.Instance.SavePersonBigPoster(person.Id, person.BigPhoto);
+											}
+											catch (Exception ex2)
+											{
+												Debug.Write(ex2.ToString());
+											}
 										}
 									}
 									paid++;
@@ -308,14 +312,20 @@ namespace myImdb
 						}
 						else
 						{
-							// SmallPhotoUri is not null-checked, and nothing in these cast loops
-							// catches exceptions, so a failure here ends the whole cast-image run.
-							if (person.SmallPhoto == null)
+							// A cast member without a photo, or whose photo fails, is skipped.
+							if (person.SmallPhoto == null && person.SmallPhotoUri != null)
 							{
 								using (WebClient wc = new WebClient())
 								{
-									person.SmallPhoto = Image.FromStream(new MemoryStream(wc.DownloadData(person.SmallPhotoUri)));
-									FileCacher.Instance.SavePersonSmallPoster(person.Id, person.SmallPhoto);
+									try
+									{
+										person.SmallPhoto = Image.FromStream(new MemoryStream(wc.DownloadData(person.SmallPhotoUri)));
+										FileCacher.Instance.SavePersonSmallPoster(person.Id, person.SmallPhoto);
+									}
+									catch (Exception ex2)
+									{
+										Debug.Write(ex2.ToString());
+									}
 								}
 							}
 						}
@@ -326,13 +336,15 @@ namespace myImdb
 					break;
 			}
 			#endregion
+			if (resp != null) resp.Close();
+			e.Cancel = CancellationPending;
 			MultiDownloadOptions.Instance.CurrentWorkingThreads = MultiDownloadOptions.Instance.CurrentWorkingThreads - 1;
 		}
 
 		/// <summary>
-		/// Reads up to length bytes in 2 KB chunks and reports the percentage after each chunk. The
-		/// divisor length / 100 is 0 when length is under 100, which throws DivideByZeroException.
-		/// For example, 5000 bytes after the first chunk reports 2048 / 50 = 40.
+		/// Reads up to length bytes in 2 KB chunks and reports the percentage after each chunk; a
+		/// negative length reads to the end of the stream, with no percentage. For example, 5000
+		/// bytes after the first chunk reports 2048 * 100 / 5000 = 40.
 		/// </summary>
 		private byte[] ReadResponse(HttpWebResponse resp, Int32 length, bool stopOnCancel)
 		{
@@ -341,16 +353,16 @@ namespace myImdb
 			using (MemoryStream memory = new MemoryStream())
 			{
 				Int32 j = 0;
-				while (j < length)
+				while (length < 0 || j < length)
 				{
 					if (stopOnCancel && CancellationPending) break;
-					Int32 read = stream.Read(buffer, 0, Math.Min(buffer.Length, length - j));
+					Int32 read = stream.Read(buffer, 0, length < 0 ? buffer.Length : Math.Min(buffer.Length, length - j));
 					// Stops early on end of stream, so a body shorter than its header returns only
 					// what arrived.
 					if (read <= 0) break;
 					memory.Write(buffer, 0, read);
 					j += read;
-					this.ReportProgress(j / (length / 100));
+					if (length > 0) this.ReportProgress((Int32)(j * 100L / length));
 				}
 				return memory.ToArray();
 			}

@@ -178,10 +178,15 @@ namespace ImdbStandIn
             }
         }
 
+        /// <summary>
+        /// A gzipped page goes without a Content-Length, as from a server that compresses as it sends;
+        /// the closed connection ends it.
+        /// </summary>
         private static void Send(Stream stream, string status, string contentType, byte[] body, string headers)
         {
-            byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 " + status + "\r\nContent-Type: " + contentType + "\r\nContent-Length: " + body.Length
-                + "\r\n" + headers + "Connection: close\r\n\r\n");
+            string length = headers.Contains("Content-Encoding: gzip") ? "" : "Content-Length: " + body.Length + "\r\n";
+            byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 " + status + "\r\nContent-Type: " + contentType + "\r\n" + length
+                + headers + "Connection: close\r\n\r\n");
             stream.Write(head, 0, head.Length);
             stream.Write(body, 0, body.Length);
         }
