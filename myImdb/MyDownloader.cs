@@ -9,7 +9,6 @@ using HtmlAgilityPack;
 using System.Drawing;
 using System.Net;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Web;
 using System.Windows;
@@ -23,7 +22,6 @@ namespace myImdb
 	/// </summary>
 	public class myDownloader : BackgroundWorker
 	{
-		private myDownloader.showMyStatus statusHandler;
 		public DownloadState State;
 		public Language lang;
 		public int Id;
@@ -42,12 +40,7 @@ namespace myImdb
 		public string ContentEncoding { get => contentEncoding; set => contentEncoding = value; }
 		public int posterTurn = 0;
 		public delegate void showMyStatus(int Id, string StatusMessage);
-		public event myDownloader.showMyStatus statusChanged {
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { statusHandler += value; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { statusHandler -= value; }
-		}
+		public event showMyStatus statusChanged;
 		public Uri posterUrl { get => posterUri; set => posterUri = value; }
 		private string downloadedUrl;
 		public string downloadedUrlAdress { get => downloadedUrl; set => downloadedUrl = value; }
@@ -66,13 +59,9 @@ namespace myImdb
 		
 		private void myDownloader_DoWork(object sender, DoWorkEventArgs e)
 		{
-			Int32 chunkSize = 2048;
-			byte[] buffer = new byte[chunkSize];
-			byte[] arr1 = null;
-			Int32 i;
+			byte[] body = null;
 			WebRequest req;
 			HttpWebResponse resp = null;
-			TimeSpan timeout = new TimeSpan(0, 0, 0);
 			Uri requestUri = null;
 
 			// Counter shared through the MultiDownloadOptions singleton. The increment here and
@@ -87,10 +76,9 @@ namespace myImdb
 				case DownloadState.ForSearch:
 					if (changedSearchString == null) requestUri = new Uri(lang.baseUrl + "find?s=all&q=" + HttpUtility.UrlEncode(searchString));
 					else requestUri = new Uri(lang.baseUrl + "find?s=all&q=" + HttpUtility.UrlEncode(changedSearchString));
-					timeout = new TimeSpan(0, 0, 15);
-					// statusHandler is invoked without a null check, so a status handler must be
+					// statusChanged is raised without a null check, so a status handler must be
 					// subscribed before this state runs.
-					statusHandler(Id, "Starting Download");
+					statusChanged(Id, "Starting Download");
 					req = WebRequest.Create(requestUri);
 					req.Timeout = 15000;
 					req.Headers.Add(HttpRequestHeader.AcceptEncoding, "gzip,deflate");
@@ -102,23 +90,22 @@ namespace myImdb
 						// A missing Content-Length header gives -1, and the body is then read to its
 						// end; an empty response cancels the worker and leaves sonuc unset.
 						Int32 lenghtBytes = (Int32)resp.ContentLength;
-						Int32 responseLenght = Convert.ToInt32(lenghtBytes);
 						if (lenghtBytes > 1 || lenghtBytes < 0)
 						{
 							// Passing true lets a CancelAsync from the caller stop the read part
 							// way, so sonuc may hold a truncated page.
-							arr1 = ReadResponse(resp, responseLenght, true);
-							sonuc = arr1;
+							body = ReadResponse(resp, lenghtBytes, true);
+							sonuc = body;
 						}
 						else
 						{
 							CancelAsync();
 						}
-						statusHandler(Id, "Finished Search Download");
+						statusChanged(Id, "Finished Search Download");
 					}
-					catch (Exception ex2)
+					catch (Exception ex)
 					{
-						Debug.Write(ex2.ToString());
+						Debug.Write(ex.ToString());
 						CancelAsync();
 					}
 					break;
@@ -138,11 +125,10 @@ namespace myImdb
 							downloadedUrlAdress = resp.ResponseUri.ToString();
 							ContentEncoding = resp.Headers[HttpResponseHeader.ContentEncoding];
 							Int32 lenghtBytes = (Int32)resp.ContentLength;
-							Int32 responseLenght = Convert.ToInt32(lenghtBytes);
 							if (lenghtBytes > 1 || lenghtBytes < 0)
 							{
-								arr1 = ReadResponse(resp, responseLenght, false);
-								sonuc = arr1;
+								body = ReadResponse(resp, lenghtBytes, false);
+								sonuc = body;
 								FileCacher.Instance.SaveMoviePage(imdbId, sonuc);
 							}
 							else
@@ -150,13 +136,13 @@ namespace myImdb
 								CancelAsync();
 							}
 						}
-						// arr1 is still null when the body was empty or the run was cancelled, so
+						// body is still null when the reply was empty or the run was cancelled, so
 						// this clears sonuc in those cases.
-						sonuc = arr1;
+						sonuc = body;
 					}
-					catch (Exception ex2)
+					catch (Exception ex)
 					{
-						Debug.Write(ex2.ToString());
+						Debug.Write(ex.ToString());
 						CancelAsync();
 					}
 					break;
@@ -184,11 +170,10 @@ namespace myImdb
 							{
 								ContentEncoding = resp.Headers[HttpResponseHeader.ContentEncoding];
 								Int32 lenghtBytes = (Int32)resp.ContentLength;
-								Int32 responseLenght = Convert.ToInt32(lenghtBytes);
 								if (lenghtBytes > 1 || lenghtBytes < 0)
 								{
-									arr1 = ReadResponse(resp, responseLenght, false);
-									poster = arr1;
+									body = ReadResponse(resp, lenghtBytes, false);
+									poster = body;
 								}
 								else
 								{
@@ -196,29 +181,29 @@ namespace myImdb
 								}
 							}
 						}
-						catch (Exception ex2)
+						catch (Exception ex)
 						{
-							Debug.Write(ex2.ToString());
+							Debug.Write(ex.ToString());
 							CancelAsync();
 						}
 					}
 					break;
 				case DownloadState.ForCastImages:
-					int cValue = MultiDownloadOptions.Instance.DownloadCastCount;
-					int cpValue = MultiDownloadOptions.Instance.DownloadCastPosterCount;
-					int paid = 0;
+					int castCount = MultiDownloadOptions.Instance.DownloadCastCount;
+					int castPosterCount = MultiDownloadOptions.Instance.DownloadCastPosterCount;
+					int attempted = 0;
 
 					if (Movie != null && Movie.Cast != null && MultiDownloadOptions.Instance.DownloadCastPages)
 					{
-						// Loops over at most cValue cast members, and fewer when the cast is
-						// shorter. With cValue = 15 and 8 cast members, it runs 8 times.
-						for (int i2 = 0; i2 < (cValue > Movie.Cast.Count ? Movie.Cast.Count : cValue); i2++)
+						// Loops over at most castCount cast members, and fewer when the cast is
+						// shorter. With castCount = 15 and 8 cast members, it runs 8 times.
+						for (int i = 0; i < (castCount > Movie.Cast.Count ? Movie.Cast.Count : castCount); i++)
 						{
-							Person person = this.Movie.Cast[i2];
-							statusHandler(Id, "Downloading " + person.Name + "(" + (i2 + 1).ToString() + "/" + (cValue > Movie.Cast.Count ? Movie.Cast.Count : cValue) + ")");
+							Person person = this.Movie.Cast[i];
+							statusChanged(Id, "Downloading " + person.Name + "(" + (i + 1).ToString() + "/" + (castCount > Movie.Cast.Count ? Movie.Cast.Count : castCount) + ")");
 							if (FileCacher.Instance.isThereCacheLike(person.Id, CacheType.PersonPage))
 							{
-								arr1 = (byte[])FileCacher.Instance.LoadPersonPage(person.Id);
+								body = (byte[])FileCacher.Instance.LoadPersonPage(person.Id);
 							}
 							else
 							{
@@ -232,39 +217,38 @@ namespace myImdb
 									resp = (HttpWebResponse)req.GetResponse();
 									ContentEncoding = resp.Headers[HttpResponseHeader.ContentEncoding];
 									Int32 lenghtBytes = (Int32)resp.ContentLength;
-									Int32 responseLenght = Convert.ToInt32(lenghtBytes);
-									arr1 = null;
+									body = null;
 									if (lenghtBytes > 1 || lenghtBytes < 0)
 									{
-										arr1 = ReadResponse(resp, responseLenght, true);
+										body = ReadResponse(resp, lenghtBytes, true);
 									}
 									resp.Close();
-									if (arr1 != null)
+									if (body != null)
 									{
 										HtmlAgilityPack.HtmlDocument document = new HtmlAgilityPack.HtmlDocument();
 										// A gzipped page is gunzipped; cached person pages are
 										// stored as they came.
-										document.LoadHtml(Encoding.UTF8.GetString(ContentEncoding == "gzip" ? Decompress(arr1) : arr1));
+										document.LoadHtml(Encoding.UTF8.GetString(ContentEncoding == "gzip" ? Decompress(body) : body));
 										var nodes = document.DocumentNode.SelectNodes("id('tn15lhs')//div[@class='photo']//a[@name='headshot']//img");
 										if (nodes != null)
 										{
 											person.BigPhotoUri = new Uri(nodes[0].Attributes["src"].Value);
 										}
-										FileCacher.Instance.SavePersonPage(person.Id, arr1);
+										FileCacher.Instance.SavePersonPage(person.Id, body);
 									}
 								}
-								catch (Exception ex2)
+								catch (Exception ex)
 								{
-									Debug.Write(ex2.ToString());
+									Debug.Write(ex.ToString());
 								}
 							}
 						}
 					}
 					// Unlike the loop above, this loop and the next one read Movie.Cast without a
 					// null check.
-					for (int i2 = 0; i2 < (cpValue > Movie.Cast.Count ? Movie.Cast.Count : cpValue); i2++)
+					for (int i = 0; i < (castPosterCount > Movie.Cast.Count ? Movie.Cast.Count : castPosterCount); i++)
 					{
-						Person person = this.Movie.Cast[i2];
+						Person person = this.Movie.Cast[i];
 						if (MultiDownloadOptions.Instance.DownloadCastPoster)
 						{
 							if (FileCacher.Instance.isThereCacheLike(person.Id, CacheType.PersonBigPoster))
@@ -273,10 +257,10 @@ namespace myImdb
 							}
 							else
 							{
-								// paid counts how many cast members reached the download branch,
-								// including those with no BigPhotoUri, so at most cpValue
+								// attempted counts how many cast members reached the download branch,
+								// including those with no BigPhotoUri, so at most castPosterCount
 								// downloads are attempted.
-								if (paid < cpValue)
+								if (attempted < castPosterCount)
 								{
 									if (person.BigPhotoUri != null)
 									{
@@ -287,21 +271,21 @@ namespace myImdb
 												person.BigPhoto = Image.FromStream(new MemoryStream(wc.DownloadData(person.BigPhotoUri)));
 												FileCacher.Instance.SavePersonBigPoster(person.Id, person.BigPhoto);
 											}
-											catch (Exception ex2)
+											catch (Exception ex)
 											{
-												Debug.Write(ex2.ToString());
+												Debug.Write(ex.ToString());
 											}
 										}
 									}
-									paid++;
+									attempted++;
 								}
 							}
 						}
 					}
 					#region alt for
-					for (int i2 = 0; i2 < (cValue > Movie.Cast.Count ? Movie.Cast.Count : cValue); i2++)
+					for (int i = 0; i < (castCount > Movie.Cast.Count ? Movie.Cast.Count : castCount); i++)
 					{
-						Person person = this.Movie.Cast[i2];
+						Person person = this.Movie.Cast[i];
 						if (FileCacher.Instance.isThereCacheLike(person.Id, CacheType.PersonBigPoster))
 						{
 							person.BigPhoto = FileCacher.Instance.LoadPersonBigPoster(person.Id);
@@ -322,9 +306,9 @@ namespace myImdb
 										person.SmallPhoto = Image.FromStream(new MemoryStream(wc.DownloadData(person.SmallPhotoUri)));
 										FileCacher.Instance.SavePersonSmallPoster(person.Id, person.SmallPhoto);
 									}
-									catch (Exception ex2)
+									catch (Exception ex)
 									{
-										Debug.Write(ex2.ToString());
+										Debug.Write(ex.ToString());
 									}
 								}
 							}
