@@ -240,9 +240,9 @@ namespace myImdb
 	[Serializable()]
 	public class CacheObject
 	{
-		private DateTime Tm;
+		private DateTime created;
 		private object obj;
-		public DateTime Created { get => Tm; set => Tm = value; }
+		public DateTime Created { get => created; set => created = value; }
 		public object Object { get => obj; set => obj = value; }
 	}
 }

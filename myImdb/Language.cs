@@ -12,7 +12,7 @@ namespace myImdb
            // Row order must match the langs enum values. Column 0 is the site address and columns
            // 1 to 3 are the popular, exact and partial headings, kept in HTML character-reference
            // form as written.
-           langss = new string[,] 
+           table = new string[,] 
                 {
                 { "http://www.imdb.com/", "Popular Titles", "Titles (Exact Matches)", "Titles (Partial Matches)" },
                 { "http://uk.imdb.com/", "Popular Titles", "Titles (Exact Matches)", "Titles (Partial Matches)" },
@@ -29,7 +29,7 @@ namespace myImdb
         /// </summary>
         public Language(langs pLang)
         {
-            langss = new string[,] 
+            table = new string[,] 
                 {
                 { "http://www.imdb.com/", "Popular Titles", "Titles (Exact Matches)", "Titles (Partial Matches)" },
                 { "http://uk.imdb.com/", "Popular Titles", "Titles (Exact Matches)", "Titles (Partial Matches)" },
@@ -43,28 +43,27 @@ namespace myImdb
         }
         public string baseUrl
         {
-            // For an enum, GetHashCode gives its underlying int value, so EN reads row 0 and DE
-            // reads row 6.
-            get { return langss[useLanguage.GetHashCode(), 0]; }
+            // The enum's value is the row: EN reads row 0 and DE reads row 6.
+            get { return table[(int)useLanguage, 0]; }
         }
         public string Popular
         {
-            get { return langss[useLanguage.GetHashCode(), 1]; }
+            get { return table[(int)useLanguage, 1]; }
         }
         public string Exact
         {
-            get { return langss[useLanguage.GetHashCode(), 2]; }
+            get { return table[(int)useLanguage, 2]; }
         }
         public string Partial
         {
-            get { return langss[useLanguage.GetHashCode(), 3]; }
+            get { return table[(int)useLanguage, 3]; }
         }
         public langs UseLanguage
         {
             get { return useLanguage; }
             set { useLanguage = value; }
         }
-        private string[,] langss;
+        private string[,] table;
     }
 
     /// <summary>

@@ -29,26 +29,26 @@ namespace myImdb
             get { return _DownloadCastCount; }
             set { _DownloadCastCount = value; }
         }
-        private bool _DUseCacheForCastPages;
+        private bool _useCacheForCastPages;
 
         public bool useCacheForCastPages
         {
-            get { return _DUseCacheForCastPages; }
-            set { _DUseCacheForCastPages = value; }
+            get { return _useCacheForCastPages; }
+            set { _useCacheForCastPages = value; }
         }
-        private int _DownloadPosterCount;
+        private int _downloadCastPosterCount;
 
         public int DownloadCastPosterCount
         {
-            get { return _DownloadPosterCount; }
-            set { _DownloadPosterCount = value; }
+            get { return _downloadCastPosterCount; }
+            set { _downloadCastPosterCount = value; }
         }
-        private bool _PDownloadPosters;
+        private bool _downloadCastPoster;
 
         public bool DownloadCastPoster
         {
-            get { return _PDownloadPosters; }
-            set { _PDownloadPosters = value; }
+            get { return _downloadCastPoster; }
+            set { _downloadCastPoster = value; }
         }
         /// <summary>
         /// The setters store values as given. Zero or negative counts reach whatever reads them

@@ -233,7 +233,7 @@ namespace myImdb
                 WebRequest request = di.Request;
                 WebResponse response = request.EndGetResponse(ar);
                 downloadedUrlAdress = response.ResponseUri.ToString();
-                string cLength = (string)response.Headers["Content-Length"];
+                string cLength = response.Headers["Content-Length"];
                 if (cLength == "" || cLength == null)
                     cLength = response.ContentLength.ToString();
 

@@ -16,8 +16,7 @@ namespace myImdb
         public modalFolder(ref DataSet ds)
         {            
             InitializeComponent();
-            DialogResult RetVal = folderBrowserDialog1.ShowDialog();
-            if (RetVal == DialogResult.OK)
+            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
                 Regex yearPattern = new Regex(@"(?<NAME>.*?) (?<YEAR>\d{4})");
                 InitDirectory = folderBrowserDialog1.SelectedPath;
@@ -31,17 +30,15 @@ namespace myImdb
 
                 // Write one element per movie folder
                 DirectoryInfo rootInfo = new DirectoryInfo(InitDirectory);
-                DirectoryInfo lastInfo;
                 foreach (var filmInfo in rootInfo.GetDirectories())
                 {
-                    lastInfo = filmInfo;
                     writer.WriteStartElement("Film");
-                    writer.WriteAttributeString("Folder", lastInfo.Name);
-                    if (yearPattern.Match(lastInfo.Name.Replace(".", " ").Replace("[", " ").Replace("]", " ").Replace("(", " ").Replace(")", " ").Replace("DvDrip", " ")).Groups["NAME"].Value.ToString() == "")
-                        writer.WriteAttributeString("Name", lastInfo.Name.Replace(".", " ").Replace("[", " ").Replace("]", " ").Replace("(", " ").Replace(")", " ").Replace("DvDrip", " ").Replace("DVDRip", " ").Replace("XVID", " ").Replace("DVDSCR", " ").Replace("XviD", " ").Replace("Eng", " ").Replace("Ac3", " ").Replace("KvcD", " ").Replace("aXXo", " ").Replace("-", " ").Replace("_", " ").Replace("-", " "));
+                    writer.WriteAttributeString("Folder", filmInfo.Name);
+                    if (yearPattern.Match(filmInfo.Name.Replace(".", " ").Replace("[", " ").Replace("]", " ").Replace("(", " ").Replace(")", " ").Replace("DvDrip", " ")).Groups["NAME"].Value == "")
+                        writer.WriteAttributeString("Name", filmInfo.Name.Replace(".", " ").Replace("[", " ").Replace("]", " ").Replace("(", " ").Replace(")", " ").Replace("DvDrip", " ").Replace("DVDRip", " ").Replace("XVID", " ").Replace("DVDSCR", " ").Replace("XviD", " ").Replace("Eng", " ").Replace("Ac3", " ").Replace("KvcD", " ").Replace("aXXo", " ").Replace("-", " ").Replace("_", " ").Replace("-", " "));
                     else
-                        writer.WriteAttributeString("Name", yearPattern.Match(lastInfo.Name.Replace(".", " ").Replace("[", " ").Replace("]", " ").Replace("(", " ").Replace(")", " ").Replace("DvDrip", " ")).Groups["NAME"].Value.ToString());
-                    writer.WriteAttributeString("Year", yearPattern.Match(lastInfo.Name.Replace(".", " ").Replace("[", " ").Replace("]", " ").Replace("(", " ").Replace(")", " ").Replace("DvDrip", " ")).Groups["YEAR"].Value.ToString());
+                        writer.WriteAttributeString("Name", yearPattern.Match(filmInfo.Name.Replace(".", " ").Replace("[", " ").Replace("]", " ").Replace("(", " ").Replace(")", " ").Replace("DvDrip", " ")).Groups["NAME"].Value);
+                    writer.WriteAttributeString("Year", yearPattern.Match(filmInfo.Name.Replace(".", " ").Replace("[", " ").Replace("]", " ").Replace("(", " ").Replace(")", " ").Replace("DvDrip", " ")).Groups["YEAR"].Value);
                     writer.WriteAttributeString("ImdbId", "");
                     writer.WriteAttributeString("Description", "");
                     writer.WriteEndElement();
