@@ -27,7 +27,7 @@ namespace myImdb
                 // already in Sira.
                 tumu.Add(s.No, s);
             }
-            for (int i = 0; i < 5;i++ )
+            for (int i = 0; i < workers.Length;i++ )
             {
                 workers[i] = new worker(null);
                 workers[i].RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(w_RunWorkerCompleted);
