@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Data;
-using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
@@ -119,7 +118,7 @@ namespace myImdb
                     }
                     else
                     {
-                        downloader.MoviesResultset = ImdbPage.ReadResults(Page(downloader), downloader.lang, downloader.movieYearFromName);
+                        downloader.MoviesResultset = ImdbPage.ReadResults(downloader.Decode(downloader.sonuc), downloader.lang, downloader.movieYearFromName);
                         if (!downloader.MoviesResultset.Any()) return "No match for " + (downloader.changedSearchString ?? downloader.searchString);
                         downloader.Movie = downloader.MoviesResultset.Choosen;
                     }
@@ -128,7 +127,7 @@ namespace myImdb
                     break;
                 case DownloadState.ForMovieDownload:
                     if (downloader.sonuc == null) return "Film page download failed";
-                    downloader.posterUrl = ImdbPage.ReadFilm(Page(downloader), downloader.Movie);
+                    downloader.posterUrl = ImdbPage.ReadFilm(downloader.Decode(downloader.sonuc), downloader.Movie);
                     downloader.State = DownloadState.ForPoster;
                     break;
                 case DownloadState.ForPoster:
@@ -141,11 +140,6 @@ namespace myImdb
             }
             downloader.RunWorkerAsync();
             return null;
-        }
-
-        private static string Page(myDownloader downloader)
-        {
-            return Encoding.UTF8.GetString(downloader.ContentEncoding == "gzip" ? downloader.Decompress(downloader.sonuc) : downloader.sonuc);
         }
     }
 }

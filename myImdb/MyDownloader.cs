@@ -228,7 +228,7 @@ namespace myImdb
 										HtmlAgilityPack.HtmlDocument document = new HtmlAgilityPack.HtmlDocument();
 										// A gzipped page is gunzipped; cached person pages are
 										// stored as they came.
-										document.LoadHtml(Encoding.UTF8.GetString(ContentEncoding == "gzip" ? Decompress(body) : body));
+										document.LoadHtml(Decode(body));
 										var nodes = document.DocumentNode.SelectNodes("id('tn15lhs')//div[@class='photo']//a[@name='headshot']//img");
 										if (nodes != null)
 										{
@@ -353,10 +353,18 @@ namespace myImdb
 		}
 
 		/// <summary>
+		/// Reads a downloaded page as UTF-8 text, gunzipped first when it came gzipped.
+		/// </summary>
+		internal string Decode(byte[] page)
+		{
+			return Encoding.UTF8.GetString(ContentEncoding == "gzip" ? Decompress(page) : page);
+		}
+
+		/// <summary>
 		/// Fully inflates a gzip byte array into memory. Input that is not gzip throws
 		/// InvalidDataException.
 		/// </summary>
-		internal byte[] Decompress(byte[] gzip)
+		private byte[] Decompress(byte[] gzip)
 		{
 			// Create a GZIP stream with decompression mode.
 			// ... Then create a buffer and write into while reading from the GZIP stream.
